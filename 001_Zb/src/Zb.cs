@@ -78,6 +78,17 @@ namespace Zb {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8)]
 		public virtual extern void SetVisiblePages([In] int nPages, [In] bool bVisible);
+		public virtual extern event IZbStdBrowserEvents_OnActivateEventHandler OnActivate;
+		public virtual extern event IZbStdBrowserEvents_OnClickEventHandler OnClick;
+		public virtual extern event IZbStdBrowserEvents_OnCreateEventHandler OnCreate;
+		public virtual extern event IZbStdBrowserEvents_OnDblClickEventHandler OnDblClick;
+		public virtual extern event IZbStdBrowserEvents_OnDestroyEventHandler OnDestroy;
+		public virtual extern event IZbStdBrowserEvents_OnDeactivateEventHandler OnDeactivate;
+		public virtual extern event IZbStdBrowserEvents_OnKeyDownEventHandler OnKeyDown;
+		public virtual extern event IZbStdBrowserEvents_OnKeyUpEventHandler OnKeyUp;
+		public virtual extern event IZbStdBrowserEvents_OnKeyPressEventHandler OnKeyPress;
+		public virtual extern event IZbStdBrowserEvents_OnCaptionChangedEventHandler OnCaptionChanged;
+		public virtual extern event IZbStdBrowserEvents_OnSetCurObjectEventHandler OnSetCurObject;
 	}
 }
 
