@@ -57,7 +57,7 @@ namespace taldafen
         /// separate connection. Adding the same delegate twice makes two connections, and the
         /// control reaches it twice.
         /// </summary>
-        public void add_Click(IFillComboBoxEvents_ClickEventHandler handler)
+        public event IFillComboBoxEvents_ClickEventHandler Click { add
         {
             lock (this)
             {
@@ -72,7 +72,7 @@ namespace taldafen
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 // The cookie is kept only to hand back to Unadvise when the handler is removed.
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_ClickDelegate = handler;
+                eventSinkHelper.m_ClickDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -82,7 +82,7 @@ namespace taldafen
         /// twice needs two removals. An unknown handler, or a call with nothing subscribed, does
         /// nothing.
         /// </summary>
-        public void remove_Click(IFillComboBoxEvents_ClickEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -94,7 +94,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFillComboBoxEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_ClickDelegate != null) && eventSinkHelper.m_ClickDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_ClickDelegate != null) && eventSinkHelper.m_ClickDelegate.Equals(value))
                         {
                             // Taken out of the list before Unadvise, so if Unadvise throws the
                             // helper is already gone from the list.
@@ -116,7 +116,8 @@ namespace taldafen
                 }
             }
         }
-        public void add_KeyDown(IFillComboBoxEvents_KeyDownEventHandler handler)
+        }
+        public event IFillComboBoxEvents_KeyDownEventHandler KeyDown { add
         {
             lock (this)
             {
@@ -128,7 +129,7 @@ namespace taldafen
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_KeyDownDelegate = handler;
+                eventSinkHelper.m_KeyDownDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -136,7 +137,7 @@ namespace taldafen
         /// Only helpers made by add_KeyDown have this delegate set, so Click, KeyUp and KeyPress
         /// helpers in the shared list never match here.
         /// </summary>
-        public void remove_KeyDown(IFillComboBoxEvents_KeyDownEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -146,7 +147,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFillComboBoxEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_KeyDownDelegate != null) && eventSinkHelper.m_KeyDownDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_KeyDownDelegate != null) && eventSinkHelper.m_KeyDownDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -162,7 +163,8 @@ namespace taldafen
                 }
             }
         }
-        public void add_KeyUp(IFillComboBoxEvents_KeyUpEventHandler handler)
+        }
+        public event IFillComboBoxEvents_KeyUpEventHandler KeyUp { add
         {
             lock (this)
             {
@@ -174,11 +176,11 @@ namespace taldafen
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_KeyUpDelegate = handler;
+                eventSinkHelper.m_KeyUpDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
-        public void remove_KeyUp(IFillComboBoxEvents_KeyUpEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -188,7 +190,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFillComboBoxEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_KeyUpDelegate != null) && eventSinkHelper.m_KeyUpDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_KeyUpDelegate != null) && eventSinkHelper.m_KeyUpDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -204,7 +206,8 @@ namespace taldafen
                 }
             }
         }
-        public void add_KeyPress(IFillComboBoxEvents_KeyPressEventHandler handler)
+        }
+        public event IFillComboBoxEvents_KeyPressEventHandler KeyPress { add
         {
             lock (this)
             {
@@ -216,11 +219,11 @@ namespace taldafen
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_KeyPressDelegate = handler;
+                eventSinkHelper.m_KeyPressDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
-        public void remove_KeyPress(IFillComboBoxEvents_KeyPressEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -230,7 +233,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFillComboBoxEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_KeyPressDelegate != null) && eventSinkHelper.m_KeyPressDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_KeyPressDelegate != null) && eventSinkHelper.m_KeyPressDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -245,6 +248,7 @@ namespace taldafen
                     }
                 }
             }
+        }
         }
         #endregion
 

@@ -65,14 +65,14 @@ namespace taldafen
     {
       // Cleanup runs first, and only then is finalization suppressed. An exception in cleanup
       // therefore leaves the finalizer still scheduled.
-      this.Finalize();
+      this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
       // Tells the collector not to call the finalizer for this object, because cleanup has already
       // run.
       System.GC.SuppressFinalize(this);
     }
     
     //ListenerHelperSink EventProvider
-    public void add_Click(IGridCtrlEvents_ClickEventHandler value)
+    public event IGridCtrlEvents_ClickEventHandler Click { add
     {
       // Adds a Click handler. Every add, for any event kind, creates its own sink helper with its
       // own Advise registration. Adding the same delegate twice makes two registrations, and each
@@ -124,7 +124,7 @@ namespace taldafen
     /// Removes one Click registration. It is a no-op when nothing is connected or when no helper
     /// holds an equal delegate.
     /// </summary>
-    public void remove_Click(IGridCtrlEvents_ClickEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -186,9 +186,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_KeyDown(IGridCtrlEvents_KeyDownEventHandler value)
+    public event IGridCtrlEvents_KeyDownEventHandler KeyDown { add
     {
       // Adds a KeyDown handler under the same per-handler Advise scheme and lazy connection as
       // Click.
@@ -225,7 +226,7 @@ namespace taldafen
     /// Removes the first helper whose KeyDown delegate equals the value. It closes the connection
     /// when that helper was the last one of any kind.
     /// </summary>
-    public void remove_KeyDown(IGridCtrlEvents_KeyDownEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -267,9 +268,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_KeyUp(IGridCtrlEvents_KeyUpEventHandler value)
+    public event IGridCtrlEvents_KeyUpEventHandler KeyUp { add
     {
       // Adds a KeyUp handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -304,7 +306,7 @@ namespace taldafen
     /// Removes one KeyUp registration. When no helper holds an equal KeyUp delegate, it does
     /// nothing.
     /// </summary>
-    public void remove_KeyUp(IGridCtrlEvents_KeyUpEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -344,9 +346,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_KeyPress(IGridCtrlEvents_KeyPressEventHandler value)
+    public event IGridCtrlEvents_KeyPressEventHandler KeyPress { add
     {
       // Adds a KeyPress handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -381,7 +384,7 @@ namespace taldafen
     /// Removes one KeyPress registration. When it was the last helper of any kind, the connection
     /// point is released.
     /// </summary>
-    public void remove_KeyPress(IGridCtrlEvents_KeyPressEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -421,9 +424,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_DblClick(IGridCtrlEvents_DblClickEventHandler value)
+    public event IGridCtrlEvents_DblClickEventHandler DblClick { add
     {
       // Adds a DblClick handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -458,7 +462,7 @@ namespace taldafen
     /// Removes one DblClick registration, matching by delegate equality and taking the first match
     /// only.
     /// </summary>
-    public void remove_DblClick(IGridCtrlEvents_DblClickEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -498,9 +502,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_BeforeClick(IGridCtrlEvents_BeforeClickEventHandler value)
+    public event IGridCtrlEvents_BeforeClickEventHandler BeforeClick { add
     {
       // Adds a BeforeClick handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -534,7 +539,7 @@ namespace taldafen
     /// <summary>
     /// Removes one BeforeClick registration. It is a no-op when nothing is connected.
     /// </summary>
-    public void remove_BeforeClick(IGridCtrlEvents_BeforeClickEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -574,9 +579,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_SelChanging(IGridCtrlEvents_SelChangingEventHandler value)
+    public event IGridCtrlEvents_SelChangingEventHandler SelChanging { add
     {
       // Adds a SelChanging handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -611,7 +617,7 @@ namespace taldafen
     /// Removes one SelChanging registration. When it was the last helper of any kind, the
     /// connection point is released.
     /// </summary>
-    public void remove_SelChanging(IGridCtrlEvents_SelChangingEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -651,9 +657,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_SelChanged(IGridCtrlEvents_SelChangedEventHandler value)
+    public event IGridCtrlEvents_SelChangedEventHandler SelChanged { add
     {
       // Adds a SelChanged handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -688,7 +695,7 @@ namespace taldafen
     /// Removes one SelChanged registration, matching by delegate equality and taking the first
     /// match only.
     /// </summary>
-    public void remove_SelChanged(IGridCtrlEvents_SelChangedEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -728,9 +735,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_EditChange(IGridCtrlEvents_EditChangeEventHandler value)
+    public event IGridCtrlEvents_EditChangeEventHandler EditChange { add
     {
       // Adds an EditChange handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -764,7 +772,7 @@ namespace taldafen
     /// <summary>
     /// Removes one EditChange registration. It is a no-op when no helper holds an equal delegate.
     /// </summary>
-    public void remove_EditChange(IGridCtrlEvents_EditChangeEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -804,9 +812,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_EditChangeEnd(IGridCtrlEvents_EditChangeEndEventHandler value)
+    public event IGridCtrlEvents_EditChangeEndEventHandler EditChangeEnd { add
     {
       // Adds an EditChangeEnd handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -841,7 +850,7 @@ namespace taldafen
     /// Removes one EditChangeEnd registration. When it was the last helper of any kind, the
     /// connection point is released.
     /// </summary>
-    public void remove_EditChangeEnd(IGridCtrlEvents_EditChangeEndEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -881,9 +890,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_EditSelChanging(IGridCtrlEvents_EditSelChangingEventHandler value)
+    public event IGridCtrlEvents_EditSelChangingEventHandler EditSelChanging { add
     {
       // Adds an EditSelChanging handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -918,7 +928,7 @@ namespace taldafen
     /// Removes one EditSelChanging registration, matching by delegate equality and taking the first
     /// match only.
     /// </summary>
-    public void remove_EditSelChanging(IGridCtrlEvents_EditSelChangingEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -958,9 +968,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_QueryEditorParams(IGridCtrlEvents_QueryEditorParamsEventHandler value)
+    public event IGridCtrlEvents_QueryEditorParamsEventHandler QueryEditorParams { add
     {
       // Adds a QueryEditorParams handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -994,7 +1005,7 @@ namespace taldafen
     /// <summary>
     /// Removes one QueryEditorParams registration. It is a no-op when nothing is connected.
     /// </summary>
-    public void remove_QueryEditorParams(IGridCtrlEvents_QueryEditorParamsEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1034,9 +1045,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_QueryAddRow(IGridCtrlEvents_QueryAddRowEventHandler value)
+    public event IGridCtrlEvents_QueryAddRowEventHandler QueryAddRow { add
     {
       // Adds a QueryAddRow handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1071,7 +1083,7 @@ namespace taldafen
     /// Removes one QueryAddRow registration. When it was the last helper of any kind, the
     /// connection point is released.
     /// </summary>
-    public void remove_QueryAddRow(IGridCtrlEvents_QueryAddRowEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1111,9 +1123,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_QueryInsertRow(IGridCtrlEvents_QueryInsertRowEventHandler value)
+    public event IGridCtrlEvents_QueryInsertRowEventHandler QueryInsertRow { add
     {
       // Adds a QueryInsertRow handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1148,7 +1161,7 @@ namespace taldafen
     /// Removes one QueryInsertRow registration, matching by delegate equality and taking the first
     /// match only.
     /// </summary>
-    public void remove_QueryInsertRow(IGridCtrlEvents_QueryInsertRowEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1188,9 +1201,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_QueryDeleteRow(IGridCtrlEvents_QueryDeleteRowEventHandler value)
+    public event IGridCtrlEvents_QueryDeleteRowEventHandler QueryDeleteRow { add
     {
       // Adds a QueryDeleteRow handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1225,7 +1239,7 @@ namespace taldafen
     /// Removes one QueryDeleteRow registration. It is a no-op when no helper holds an equal
     /// delegate.
     /// </summary>
-    public void remove_QueryDeleteRow(IGridCtrlEvents_QueryDeleteRowEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1265,9 +1279,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_BrowseClick(IGridCtrlEvents_BrowseClickEventHandler value)
+    public event IGridCtrlEvents_BrowseClickEventHandler BrowseClick { add
     {
       // Adds a BrowseClick handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1302,7 +1317,7 @@ namespace taldafen
     /// Removes one BrowseClick registration. When it was the last helper of any kind, the
     /// connection point is released.
     /// </summary>
-    public void remove_BrowseClick(IGridCtrlEvents_BrowseClickEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1342,9 +1357,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_ContextMenu(IGridCtrlEvents_ContextMenuEventHandler value)
+    public event IGridCtrlEvents_ContextMenuEventHandler ContextMenu { add
     {
       // Adds a ContextMenu handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1379,7 +1395,7 @@ namespace taldafen
     /// Removes one ContextMenu registration, matching by delegate equality and taking the first
     /// match only.
     /// </summary>
-    public void remove_ContextMenu(IGridCtrlEvents_ContextMenuEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1419,9 +1435,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_ComboDropDown(IGridCtrlEvents_ComboDropDownEventHandler value)
+    public event IGridCtrlEvents_ComboDropDownEventHandler ComboDropDown { add
     {
       // Adds a ComboDropDown handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1455,7 +1472,7 @@ namespace taldafen
     /// <summary>
     /// Removes one ComboDropDown registration. It is a no-op when nothing is connected.
     /// </summary>
-    public void remove_ComboDropDown(IGridCtrlEvents_ComboDropDownEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1495,9 +1512,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_HyperlinkClick(IGridCtrlEvents_HyperlinkClickEventHandler value)
+    public event IGridCtrlEvents_HyperlinkClickEventHandler HyperlinkClick { add
     {
       // Adds a HyperlinkClick handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1532,7 +1550,7 @@ namespace taldafen
     /// Removes one HyperlinkClick registration. When it was the last helper of any kind, the
     /// connection point is released.
     /// </summary>
-    public void remove_HyperlinkClick(IGridCtrlEvents_HyperlinkClickEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1572,9 +1590,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_DeleteRow(IGridCtrlEvents_DeleteRowEventHandler value)
+    public event IGridCtrlEvents_DeleteRowEventHandler DeleteRow { add
     {
       // Adds a DeleteRow handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1609,7 +1628,7 @@ namespace taldafen
     /// Removes one DeleteRow registration, matching by delegate equality and taking the first match
     /// only.
     /// </summary>
-    public void remove_DeleteRow(IGridCtrlEvents_DeleteRowEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1649,9 +1668,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_BeginDrag(IGridCtrlEvents_BeginDragEventHandler value)
+    public event IGridCtrlEvents_BeginDragEventHandler BeginDrag { add
     {
       // Adds a BeginDrag handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1685,7 +1705,7 @@ namespace taldafen
     /// <summary>
     /// Removes one BeginDrag registration. It is a no-op when no helper holds an equal delegate.
     /// </summary>
-    public void remove_BeginDrag(IGridCtrlEvents_BeginDragEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1725,9 +1745,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_DrawItem(IGridCtrlEvents_DrawItemEventHandler value)
+    public event IGridCtrlEvents_DrawItemEventHandler DrawItem { add
     {
       // Adds a DrawItem handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1762,7 +1783,7 @@ namespace taldafen
     /// Removes one DrawItem registration. When it was the last helper of any kind, the connection
     /// point is released.
     /// </summary>
-    public void remove_DrawItem(IGridCtrlEvents_DrawItemEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1802,9 +1823,10 @@ namespace taldafen
         }
       }
     }
+    }
     
     //ListenerHelperSink EventProvider
-    public void add_ItemDblClick(IGridCtrlEvents_ItemDblClickEventHandler value)
+    public event IGridCtrlEvents_ItemDblClickEventHandler ItemDblClick { add
     {
       // Adds an ItemDblClick handler with its own helper and cookie.
       IGridCtrlEvents_SinkHelper helper = null;
@@ -1839,7 +1861,7 @@ namespace taldafen
     /// Removes one ItemDblClick registration, matching by delegate equality and taking the first
     /// match only.
     /// </summary>
-    public void remove_ItemDblClick(IGridCtrlEvents_ItemDblClickEventHandler value)
+    remove
     {
       IGridCtrlEvents_SinkHelper helper = null;
       bool lockTaken = false;
@@ -1878,6 +1900,7 @@ namespace taldafen
           System.Threading.Monitor.Exit(this);
         }
       }
+    }
     }
     
   }

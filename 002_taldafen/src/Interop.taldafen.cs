@@ -706,9 +706,38 @@ namespace taldafen
             return;
         }
 
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point. A finalizer
+        /// must not throw, so whatever goes wrong here is swallowed.
+        /// </summary>
+        ~IDataGridEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int count = m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; index++)
+                    {
+                        IDataGridEvents_SinkHelper eventSink = (IDataGridEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
             return;
         }
@@ -759,5 +788,19 @@ namespace taldafen
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)]
         [System.Runtime.InteropServices.DispId(0x00000002)]
         public virtual extern object GetDataSource();
+
+        public virtual extern event IDataGridEvents_ClickEventHandler Click;
+
+        public virtual extern event IDataGridEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event IDataGridEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event IDataGridEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event IDataGridEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event IDataGridEvents_RecordChangeEventHandler RecordChange;
+
+        public virtual extern event IDataGridEvents_FieldDblClickEventHandler FieldDblClick;
     }
 }

@@ -140,7 +140,7 @@ namespace taldafen
         /// Every call advises a fresh helper, so one handler maps to one cookie. The same delegate
         /// added twice is raised twice and needs two removals.
         /// </summary>
-        public void add_Click(IFlatTabCtrlEvents_ClickEventHandler handler)
+        public event IFlatTabCtrlEvents_ClickEventHandler Click { add
         {
             // The lock serialises Init, Advise and list changes against the remove methods, all of
             // which lock the same object.
@@ -156,7 +156,7 @@ namespace taldafen
                 // by Init stays held.
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_ClickDelegate = handler;
+                eventSinkHelper.m_ClickDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -164,7 +164,7 @@ namespace taldafen
         /// Matches by delegate equality against helpers whose Click slot is set. Helpers for other
         /// events in the shared list are skipped, and an unknown handler changes nothing.
         /// </summary>
-        public void remove_Click(IFlatTabCtrlEvents_ClickEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -177,7 +177,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFlatTabCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_ClickDelegate != null) && eventSinkHelper.m_ClickDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_ClickDelegate != null) && eventSinkHelper.m_ClickDelegate.Equals(value))
                         {
                             // Removed from the list before Unadvise, so a throwing Unadvise still
                             // leaves the helper out of the list.
@@ -200,7 +200,8 @@ namespace taldafen
                 }
             }
         }
-        public void add_KeyDown(IFlatTabCtrlEvents_KeyDownEventHandler handler)
+        }
+        public event IFlatTabCtrlEvents_KeyDownEventHandler KeyDown { add
         {
             lock (this)
             {
@@ -212,7 +213,7 @@ namespace taldafen
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_KeyDownDelegate = handler;
+                eventSinkHelper.m_KeyDownDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -220,7 +221,7 @@ namespace taldafen
         /// Only helpers created by add_KeyDown carry a KeyDown delegate, so this never removes a
         /// Click, KeyUp, KeyPress or BeforeClick subscription.
         /// </summary>
-        public void remove_KeyDown(IFlatTabCtrlEvents_KeyDownEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -230,7 +231,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFlatTabCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_KeyDownDelegate != null) && eventSinkHelper.m_KeyDownDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_KeyDownDelegate != null) && eventSinkHelper.m_KeyDownDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -246,7 +247,8 @@ namespace taldafen
                 }
             }
         }
-        public void add_KeyUp(IFlatTabCtrlEvents_KeyUpEventHandler handler)
+        }
+        public event IFlatTabCtrlEvents_KeyUpEventHandler KeyUp { add
         {
             lock (this)
             {
@@ -258,11 +260,11 @@ namespace taldafen
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_KeyUpDelegate = handler;
+                eventSinkHelper.m_KeyUpDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
-        public void remove_KeyUp(IFlatTabCtrlEvents_KeyUpEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -272,7 +274,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFlatTabCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_KeyUpDelegate != null) && eventSinkHelper.m_KeyUpDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_KeyUpDelegate != null) && eventSinkHelper.m_KeyUpDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -288,7 +290,8 @@ namespace taldafen
                 }
             }
         }
-        public void add_KeyPress(IFlatTabCtrlEvents_KeyPressEventHandler handler)
+        }
+        public event IFlatTabCtrlEvents_KeyPressEventHandler KeyPress { add
         {
             lock (this)
             {
@@ -300,11 +303,11 @@ namespace taldafen
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_KeyPressDelegate = handler;
+                eventSinkHelper.m_KeyPressDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
-        public void remove_KeyPress(IFlatTabCtrlEvents_KeyPressEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -314,7 +317,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFlatTabCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_KeyPressDelegate != null) && eventSinkHelper.m_KeyPressDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_KeyPressDelegate != null) && eventSinkHelper.m_KeyPressDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -329,12 +332,13 @@ namespace taldafen
                     }
                 }
             }
+        }
         }
         /// <summary>
         /// A BeforeClick handler can set Cancel through its ref parameter. Each added handler is a
         /// separate connection, so each sees the value the previous one left.
         /// </summary>
-        public void add_BeforeClick(IFlatTabCtrlEvents_BeforeClickEventHandler handler)
+        public event IFlatTabCtrlEvents_BeforeClickEventHandler BeforeClick { add
         {
             lock (this)
             {
@@ -346,7 +350,7 @@ namespace taldafen
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
                 m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
                 eventSinkHelper.m_dwCookie = dispid;
-                eventSinkHelper.m_BeforeClickDelegate = handler;
+                eventSinkHelper.m_BeforeClickDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
         }
@@ -354,7 +358,7 @@ namespace taldafen
         /// A BeforeClick handler that was never added, or was already removed, leaves the list and
         /// connection untouched.
         /// </summary>
-        public void remove_BeforeClick(IFlatTabCtrlEvents_BeforeClickEventHandler handler)
+        remove
         {
             lock (this)
             {
@@ -364,7 +368,7 @@ namespace taldafen
                     for (var index = 0; index < count; index++)
                     {
                         var eventSinkHelper = (IFlatTabCtrlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                        if ((eventSinkHelper.m_BeforeClickDelegate != null) && eventSinkHelper.m_BeforeClickDelegate.Equals(handler))
+                        if ((eventSinkHelper.m_BeforeClickDelegate != null) && eventSinkHelper.m_BeforeClickDelegate.Equals(value))
                         {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -379,6 +383,7 @@ namespace taldafen
                     }
                 }
             }
+        }
         }
         #endregion
 
