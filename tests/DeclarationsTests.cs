@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using Xunit;
 
 public class DeclarationsTests {
-    public static TheoryData<string> Parts => new TheoryData<string> { "Zb", "taldafen", "TorlavoOcx", "Torlavo" };
+    public static TheoryData<string> Parts => new TheoryData<string> { "Zb", "taldafen", "TorlavoOcx", "Torlavo", "RalneFen" };
 
     static Type[] TypesOf(string part) => Assembly.Load(part).GetTypes();
 

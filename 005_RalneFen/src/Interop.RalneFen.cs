@@ -734,30 +734,4 @@ namespace RalneFen {
             System.GC.SuppressFinalize(this);
         }
     }
-    
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class IZCNTaskSteamCtrlEvents_SinkHelper : RalneFen.IZCNTaskSteamCtrlEvents {
-        
-        /// <summary>
-        /// One sink carries one handler, and a null delegate makes OnCalcFinish do nothing.
-        /// </summary>
-        public RalneFen.IZCNTaskSteamCtrlEvents_OnCalcFinishEventHandler m_OnCalcFinishDelegate;
-        
-        public int m_dwCookie;
-        
-        /// <summary>
-        /// The stopType flag from the control is passed on unchanged.
-        /// </summary>
-        public void OnCalcFinish(bool stopType) {
-            if ((this.m_OnCalcFinishDelegate != null)) {
-                this.m_OnCalcFinishDelegate(stopType);
-            }
-        }
-        
-        internal IZCNTaskSteamCtrlEvents_SinkHelper() {
-            this.m_dwCookie = 0;
-            this.m_OnCalcFinishDelegate = null;
-        }
-    }
 }

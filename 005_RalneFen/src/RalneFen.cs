@@ -117,6 +117,7 @@ namespace RalneFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(23)]
         public virtual extern double GetZc_end([In] int Key);
+        public virtual extern event IZCNTaskDrainCtrlEvents_OnCalcFinishEventHandler OnCalcFinish;
     }
     
     /// <summary>
@@ -234,6 +235,7 @@ namespace RalneFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(17)]
         public virtual extern double GetD([In] int Key);
+        public virtual extern event IZCNTaskGazCtrlEvents_OnCalcFinishEventHandler OnCalcFinish;
     }
     
     /// <summary>

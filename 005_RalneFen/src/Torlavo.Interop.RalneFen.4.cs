@@ -60,6 +60,9 @@ namespace RalneFen
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(13)]
         public virtual extern void ReserveSetSelectedOnly([In] bool bVal);
+        public virtual extern event IZCNTaskWinCtrlEvents_CloseButtonEventHandler CloseButton;
+        public virtual extern event IZCNTaskWinCtrlEvents_StartButtonEventHandler StartButton;
+        public virtual extern event IZCNTaskWinCtrlEvents_CalcFinishedEventHandler CalcFinished;
     }
 
     /// <summary>

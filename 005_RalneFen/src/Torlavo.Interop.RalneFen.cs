@@ -63,7 +63,7 @@ namespace RalneFen
 		}
 
 		// Implementation of Add for OnCalcFinishEventHandler.
-		public void add_OnCalcFinish(IZCNTaskDrainCtrlEvents_OnCalcFinishEventHandler handler)
+		public event IZCNTaskDrainCtrlEvents_OnCalcFinishEventHandler OnCalcFinish { add
 		{
 			// The provider locks on itself, so add and remove calls never interleave, and Init
 			// runs at most once per empty-to-nonempty transition.
@@ -83,12 +83,12 @@ namespace RalneFen
 				// The delegate is set after Advise, so an event fired in that gap reaches the
 				// helper while m_OnCalcFinishDelegate is still null and is dropped by its null
 				// check.
-				helper.m_OnCalcFinishDelegate = handler;
+				helper.m_OnCalcFinishDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		// Implementation of Remove for OnCalcFinishEventHandler.
-		public void remove_OnCalcFinish(IZCNTaskDrainCtrlEvents_OnCalcFinishEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -105,7 +105,7 @@ namespace RalneFen
 							// Delegate equality compares the target and the method, so a new
 							// delegate built from the same method and instance still finds its
 							// helper.
-							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(handler) != false))
+							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								// Unadvise runs after RemoveAt, so if Unadvise throws, the helper
@@ -133,6 +133,7 @@ namespace RalneFen
 				}
 			}
 		}
+		}
 
 		/// <summary>
 		/// The container is held weakly, so the provider does not keep the COM control alive; the
@@ -149,7 +150,7 @@ namespace RalneFen
 		{
 			// Dispose hands cleanup to Finalize, then SuppressFinalize stops the collector from
 			// running it a second time.
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -196,7 +197,7 @@ namespace RalneFen
 		}
 
 		// Implementation of Add for OnCalcFinishEventHandler.
-		public void add_OnCalcFinish(IZCNTaskGazCtrlEvents_OnCalcFinishEventHandler handler)
+		public event IZCNTaskGazCtrlEvents_OnCalcFinishEventHandler OnCalcFinish { add
 		{
 			lock (this)
 			{
@@ -210,12 +211,12 @@ namespace RalneFen
 				// handler, then track the helper for removal.
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_OnCalcFinishDelegate = handler;
+				helper.m_OnCalcFinishDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		// Implementation of Remove for OnCalcFinishEventHandler.
-		public void remove_OnCalcFinish(IZCNTaskGazCtrlEvents_OnCalcFinishEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -227,7 +228,7 @@ namespace RalneFen
 						for (int i = 0; i < count; i++)
 						{
 							IZCNTaskGazCtrlEvents_SinkHelper helper = (IZCNTaskGazCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(handler) != false))
+							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								// The helper is taken out of the list before Unadvise, so a failed
@@ -250,6 +251,7 @@ namespace RalneFen
 				}
 			}
 		}
+		}
 
 		public IZCNTaskGazCtrlEvents_EventProvider(Object objContainer)
 		{
@@ -259,7 +261,7 @@ namespace RalneFen
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}
@@ -306,7 +308,7 @@ namespace RalneFen
 		}
 
 		// Implementation of Add for OnCalcFinishEventHandler.
-		public void add_OnCalcFinish(IZCNTaskSteamCtrlEvents_OnCalcFinishEventHandler handler)
+		public event IZCNTaskSteamCtrlEvents_OnCalcFinishEventHandler OnCalcFinish { add
 		{
 			lock (this)
 			{
@@ -320,12 +322,12 @@ namespace RalneFen
 				// detach this sink later.
 				m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
-				helper.m_OnCalcFinishDelegate = handler;
+				helper.m_OnCalcFinishDelegate = value;
 				m_aEventSinkHelpers.Add(helper);
 			}
 		}
 		// Implementation of Remove for OnCalcFinishEventHandler.
-		public void remove_OnCalcFinish(IZCNTaskSteamCtrlEvents_OnCalcFinishEventHandler handler)
+		remove
 		{
 			lock (this)
 			{
@@ -337,7 +339,7 @@ namespace RalneFen
 						for (int i = 0; i < count; i++)
 						{
 							IZCNTaskSteamCtrlEvents_SinkHelper helper = (IZCNTaskSteamCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(handler) != false))
+							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value) != false))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								m_ConnectionPoint.Unadvise((helper).m_dwCookie);
@@ -357,6 +359,7 @@ namespace RalneFen
 				}
 			}
 		}
+		}
 
 		public IZCNTaskSteamCtrlEvents_EventProvider(Object objContainer)
 		{
@@ -366,7 +369,7 @@ namespace RalneFen
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			System.GC.SuppressFinalize(this);
 		}
 	}

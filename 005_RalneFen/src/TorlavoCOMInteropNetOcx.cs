@@ -259,6 +259,7 @@ namespace RalneFen
             [MarshalAs(UnmanagedType.Interface), In]
             ZCNHeatLossesPipeParams iPipeParams,
             [In] int options);
+        public virtual extern event IZCNTaskThermoCtrlEvents_OnCalcFinishEventHandler OnCalcFinish;
     }
 
     /// <summary>

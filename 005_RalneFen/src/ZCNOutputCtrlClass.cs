@@ -17,5 +17,6 @@ namespace RalneFen
     {
 	    [DispId(-552)]
         public virtual extern void AboutBox();
+        public virtual extern event IZCNOutputCtrlEvents_LineDblClickEventHandler LineDblClick;
     }
 }

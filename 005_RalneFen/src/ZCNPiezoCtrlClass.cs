@@ -29,5 +29,6 @@ namespace RalneFen
 	    /// </summary>
 	    [DispId(5)]
         public virtual extern bool SaveToFile([In, MarshalAs(UnmanagedType.BStr)] string FileName, [In, MarshalAs(UnmanagedType.BStr)] string SaveOpt);
+        public virtual extern event IZCNPiezoCtrlEvents_ObjectSelectEventHandler ObjectSelect;
     }
 }

@@ -179,5 +179,6 @@ namespace RalneFen {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(39)]
 		public virtual extern double GetD([In] int Key);
+		public virtual extern event IZCNTaskHydroCtrlEvents_OnCalcFinishEventHandler OnCalcFinish;
 	}
 }

@@ -66,5 +66,6 @@ namespace RalneFen {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(16)]
 		public virtual extern double GetD([In] int Key);
+		public virtual extern event IZCNTaskSteamCtrlEvents_OnCalcFinishEventHandler OnCalcFinish;
 	}
 }
