@@ -32,7 +32,7 @@ namespace RalneFen {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 3, 117, 80, 18, 221, 17, 220, 77, 175, 218, 48, 7, 219, 2, 95, 77 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -106,7 +106,7 @@ namespace RalneFen {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 8, 117, 80, 18, 221, 17, 220, 77, 175, 218, 48, 7, 219, 2, 95, 77 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -234,7 +234,7 @@ namespace RalneFen {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 11, 117, 80, 18, 221, 17, 220, 77, 175, 218, 48, 7, 219, 2, 95, 77 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -363,7 +363,7 @@ namespace RalneFen {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 21, 117, 80, 18, 221, 17, 220, 77, 175, 218, 48, 7, 219, 2, 95, 77 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -570,7 +570,7 @@ namespace RalneFen {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 16, 117, 80, 18, 221, 17, 220, 77, 175, 218, 48, 7, 219, 2, 95, 77 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -669,7 +669,7 @@ namespace RalneFen {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 25, 117, 80, 18, 221, 17, 220, 77, 175, 218, 48, 7, 219, 2, 95, 77 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

@@ -38,7 +38,7 @@ namespace RalneFen
 	}
 	// Event interface _IZCNTaskDrainCtrlEvents event support.
 
-	internal sealed partial class IZCNTaskDrainCtrlEvents_EventProvider : System.Object,
+	internal sealed partial class IZCNTaskDrainCtrlEvents_EventProvider :
 										  IZCNTaskDrainCtrlEvents_Event,
 										  IDisposable
 	{
@@ -58,7 +58,7 @@ namespace RalneFen
 			// helper implements.
 			Guid guid = new Guid("{12507532-11DD-4DDC-AFDA-3007DB025F4D}");
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out objTmp);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+			this.m_ConnectionPoint = objTmp;
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -105,13 +105,13 @@ namespace RalneFen
 							// Delegate equality compares the target and the method, so a new
 							// delegate built from the same method and instance still finds its
 							// helper.
-							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value) != false))
+							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								// Unadvise runs after RemoveAt, so if Unadvise throws, the helper
 								// is already gone from the list and a later remove call cannot
 								// retry this cookie; the server may keep calling the sink.
-								m_ConnectionPoint.Unadvise((helper).m_dwCookie);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								// count was read before RemoveAt, so 1 here means the list is now
 								// empty; only then is the connection point released and nulled,
 								// and the next add runs Init again.
@@ -175,7 +175,7 @@ namespace RalneFen
 	}
 	// Event interface _IZCNTaskGazCtrlEvents event support.
 
-	internal sealed partial class IZCNTaskGazCtrlEvents_EventProvider : System.Object,
+	internal sealed partial class IZCNTaskGazCtrlEvents_EventProvider :
 										IZCNTaskGazCtrlEvents_Event,
 										IDisposable
 	{
@@ -192,7 +192,7 @@ namespace RalneFen
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint objTmp = null;
 			Guid guid = new Guid("{12507521-11DD-4DDC-AFDA-3007DB025F4D}");
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out objTmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+			m_ConnectionPoint = objTmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -228,12 +228,12 @@ namespace RalneFen
 						for (int i = 0; i < count; i++)
 						{
 							IZCNTaskGazCtrlEvents_SinkHelper helper = (IZCNTaskGazCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value) != false))
+							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
 								// The helper is taken out of the list before Unadvise, so a failed
 								// Unadvise leaves it unreachable from remove.
-								m_ConnectionPoint.Unadvise((helper).m_dwCookie);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								// count is the size before removal; 1 means this was the last
 								// sink, so the connection point is released and re-created by the
 								// next add.
@@ -286,7 +286,7 @@ namespace RalneFen
 	}
 	// Event interface _IZCNTaskSteamCtrlEvents event support.
 
-	internal sealed partial class IZCNTaskSteamCtrlEvents_EventProvider : System.Object,
+	internal sealed partial class IZCNTaskSteamCtrlEvents_EventProvider :
 										IZCNTaskSteamCtrlEvents_Event,
 										IDisposable
 	{
@@ -303,7 +303,7 @@ namespace RalneFen
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint objTmp = null;
 			Guid guid = new Guid("{1250751D-11DD-4DDC-AFDA-3007DB025F4D}");
 			((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref guid, out objTmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)objTmp;
+			m_ConnectionPoint = objTmp;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
@@ -339,10 +339,10 @@ namespace RalneFen
 						for (int i = 0; i < count; i++)
 						{
 							IZCNTaskSteamCtrlEvents_SinkHelper helper = (IZCNTaskSteamCtrlEvents_SinkHelper)m_aEventSinkHelpers[i];
-							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value) != false))
+							if ((helper.m_OnCalcFinishDelegate != null) && (helper.m_OnCalcFinishDelegate.Equals(value)))
 							{
 								m_aEventSinkHelpers.RemoveAt(i);
-								m_ConnectionPoint.Unadvise((helper).m_dwCookie);
+								m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 								// count was taken before removal, so 1 marks the last sink; the
 								// provider then returns to its uninitialised state.
 								if (1 == count)

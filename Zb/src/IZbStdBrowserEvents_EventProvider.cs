@@ -150,7 +150,7 @@ namespace Zb {
             System.Guid IID_Dispatch = new System.Guid(new byte[] { 65, 115, 80, 18, 1, 11, 210, 17, 181, 93, 68, 69, 83, 84, 0, 0 });
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pICPTmp = null;
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(this.m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref IID_Dispatch, out pICPTmp);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pICPTmp));
+            this.m_ConnectionPoint = pICPTmp;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         

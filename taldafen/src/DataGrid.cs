@@ -241,7 +241,7 @@ namespace taldafen
                             // Delegate.Equals matches the same target and method, so an equal
                             // delegate instance removes the subscription even if it is not the
                             // same object.
-                            if (((sinkHelper.m_ClickDelegate != null) && ((System.Delegate)sinkHelper.m_ClickDelegate).Equals(value)))
+                            if (((sinkHelper.m_ClickDelegate != null) && sinkHelper.m_ClickDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -315,7 +315,7 @@ namespace taldafen
                                 break;
                             }
                             sinkHelper = ((IDataGridEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-                            if (((sinkHelper.m_KeyDownDelegate != null) && ((System.Delegate)sinkHelper.m_KeyDownDelegate).Equals(value)))
+                            if (((sinkHelper.m_KeyDownDelegate != null) && sinkHelper.m_KeyDownDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -388,7 +388,7 @@ namespace taldafen
                                 break;
                             }
                             sinkHelper = ((IDataGridEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-                            if (((sinkHelper.m_KeyUpDelegate != null) && ((System.Delegate)sinkHelper.m_KeyUpDelegate).Equals(value)))
+                            if (((sinkHelper.m_KeyUpDelegate != null) && sinkHelper.m_KeyUpDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -459,7 +459,7 @@ namespace taldafen
                                 break;
                             }
                             sinkHelper = ((IDataGridEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-                            if (((sinkHelper.m_KeyPressDelegate != null) && ((System.Delegate)sinkHelper.m_KeyPressDelegate).Equals(value)))
+                            if (((sinkHelper.m_KeyPressDelegate != null) && sinkHelper.m_KeyPressDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -530,7 +530,7 @@ namespace taldafen
                                 break;
                             }
                             sinkHelper = ((IDataGridEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-                            if (((sinkHelper.m_DblClickDelegate != null) && ((System.Delegate)sinkHelper.m_DblClickDelegate).Equals(value)))
+                            if (((sinkHelper.m_DblClickDelegate != null) && sinkHelper.m_DblClickDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -601,7 +601,7 @@ namespace taldafen
                                 break;
                             }
                             sinkHelper = ((IDataGridEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-                            if (((sinkHelper.m_RecordChangeDelegate != null) && ((System.Delegate)sinkHelper.m_RecordChangeDelegate).Equals(value)))
+                            if (((sinkHelper.m_RecordChangeDelegate != null) && sinkHelper.m_RecordChangeDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -672,7 +672,7 @@ namespace taldafen
                                 break;
                             }
                             sinkHelper = ((IDataGridEvents_SinkHelper)this.m_aEventSinkHelpers[index]);
-                            if (((sinkHelper.m_FieldDblClickDelegate != null) && ((System.Delegate)sinkHelper.m_FieldDblClickDelegate).Equals(value)))
+                            if (((sinkHelper.m_FieldDblClickDelegate != null) && sinkHelper.m_FieldDblClickDelegate.Equals(value)))
                             {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -182,7 +182,7 @@ namespace taldafen
 									// count was read before RemoveAt, so a count of 1 means the
 									// list is now empty. In that case the connection point is
 									// released and the next add calls Init again.
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -191,10 +191,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
@@ -256,7 +253,7 @@ namespace taldafen
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -265,10 +262,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
@@ -330,7 +324,7 @@ namespace taldafen
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -339,10 +333,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
@@ -404,7 +395,7 @@ namespace taldafen
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -413,10 +404,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}

@@ -46,7 +46,7 @@ namespace taldafen
             // point for it, the lookup throws and nothing is stored.
             var guidConnectingIID = new System.Guid(new byte[] { 47, 185, 192, 48, 60, 135, 211, 17, 191, 86, 210, 18, 235, 112, 13, 205 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guidConnectingIID, out ppCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         #endregion
@@ -65,13 +65,13 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
                 // If Advise throws, the helper is never added to the list, but a connection point
                 // opened by Init stays held.
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
                 // The cookie is kept only to hand back to Unadvise when the handler is removed.
-                eventSinkHelper.m_dwCookie = dispid;
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_ClickDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -125,10 +125,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_KeyDownDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -172,10 +172,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_KeyUpDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -215,10 +215,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFillComboBoxEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_KeyPressDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }

@@ -130,7 +130,7 @@ namespace taldafen
             // and then m_ConnectionPoint stays null.
             var guidConnectingIID = new System.Guid(new byte[] { 55, 185, 192, 48, 60, 135, 211, 17, 191, 86, 210, 18, 235, 112, 13, 205 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref guidConnectingIID, out ppCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            m_ConnectionPoint = ppCP;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         #endregion
@@ -150,12 +150,12 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
                 // If Advise throws, the helper is not listed, but a connection point just opened
                 // by Init stays held.
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_ClickDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -209,10 +209,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_KeyDownDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -256,10 +256,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_KeyUpDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -299,10 +299,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_KeyPressDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -346,10 +346,10 @@ namespace taldafen
                 {
                     Init();
                 }
-                var dispid = 0;
+                var cookie = 0;
                 var eventSinkHelper = new IFlatTabCtrlEvents_SinkHelper();
-                m_ConnectionPoint.Advise(eventSinkHelper, out dispid);
-                eventSinkHelper.m_dwCookie = dispid;
+                m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
+                eventSinkHelper.m_dwCookie = cookie;
                 eventSinkHelper.m_BeforeClickDelegate = value;
                 m_aEventSinkHelpers.Add(eventSinkHelper);
             }

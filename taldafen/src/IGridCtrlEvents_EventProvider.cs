@@ -28,7 +28,6 @@ namespace taldafen
     
     //Constructor
     public IGridCtrlEvents_EventProvider(object connectionPointContainer)
-      : base()
     {
       // The explicit cast queries the object for IConnectionPointContainer, so an object that does
       // not support it fails here with InvalidCastException. It does not wait for the first
@@ -44,11 +43,11 @@ namespace taldafen
     private void Init()
     {
       System.Runtime.InteropServices.ComTypes.IConnectionPoint cp = null;
-      System.Guid tmp_IID;
+      System.Guid eventsIID;
       // The fixed bytes form the interface ID of the control's event interface.
       // FindConnectionPoint must receive exactly this ID to return the matching connection point.
-      tmp_IID = new Guid(new byte[] {59, 185, 192, 48, 60, 135, 211, 17, 191, 86, 210, 18, 235, 112, 13, 205});
-      ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tmp_IID, out cp);
+      eventsIID = new Guid(new byte[] {59, 185, 192, 48, 60, 135, 211, 17, 191, 86, 210, 18, 235, 112, 13, 205});
+      ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref eventsIID, out cp);
       // FindConnectionPoint reports failure through an HRESULT, which interop raises as an
       // exception. When it throws, neither field is assigned and the provider stays uninitialized.
       this.m_ConnectionPoint = cp;
@@ -131,8 +130,8 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         // Null means no handler of any kind is registered, so there is no connection point to
         // Unadvise from.
@@ -140,10 +139,10 @@ namespace taldafen
         {
           // The count is read once, before any removal. The check for the last handler further
           // down compares against this earlier value.
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             // Delegate equality compares target and method, so a newly built delegate for the same
             // method and object still matches. Only the first match is removed, because the method
             // returns right after it.
@@ -151,14 +150,14 @@ namespace taldafen
             {
               // The entry is removed from the list before Unadvise. If Unadvise throws, the helper
               // is already gone from the list while the control may still hold the registration.
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               // Stops the control from calling this helper. The cookie identifies exactly the
               // registration made when the handler was added.
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
               // For example, with helpers for Click, KeyDown and Click the count read earlier is
               // 3, so removing a Click handler leaves two and the connection stays open. Only when
               // the count was 1 does the code go on to close the connection.
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 // Returning right after RemoveAt keeps the loop from going on with indexes that
                 // have shifted down by one against a bound that is now too large.
@@ -233,22 +232,22 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_KeyDownDelegate != null && helper.m_KeyDownDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
               // The count was read before removal, so a value above 1 means handlers remain,
               // including those for other events.
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -313,20 +312,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_KeyUpDelegate != null && helper.m_KeyUpDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -391,20 +390,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_KeyPressDelegate != null && helper.m_KeyPressDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -469,20 +468,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_DblClickDelegate != null && helper.m_DblClickDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -546,20 +545,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_BeforeClickDelegate != null && helper.m_BeforeClickDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -624,20 +623,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_SelChangingDelegate != null && helper.m_SelChangingDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -702,20 +701,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_SelChangedDelegate != null && helper.m_SelChangedDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -779,20 +778,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_EditChangeDelegate != null && helper.m_EditChangeDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -857,20 +856,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_EditChangeEndDelegate != null && helper.m_EditChangeEndDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -935,20 +934,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_EditSelChangingDelegate != null && helper.m_EditSelChangingDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1012,20 +1011,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_QueryEditorParamsDelegate != null && helper.m_QueryEditorParamsDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1090,20 +1089,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_QueryAddRowDelegate != null && helper.m_QueryAddRowDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1168,20 +1167,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_QueryInsertRowDelegate != null && helper.m_QueryInsertRowDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1246,20 +1245,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_QueryDeleteRowDelegate != null && helper.m_QueryDeleteRowDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1324,20 +1323,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_BrowseClickDelegate != null && helper.m_BrowseClickDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1402,20 +1401,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_ContextMenuDelegate != null && helper.m_ContextMenuDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1479,20 +1478,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_ComboDropDownDelegate != null && helper.m_ComboDropDownDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1557,20 +1556,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_HyperlinkClickDelegate != null && helper.m_HyperlinkClickDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1635,20 +1634,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_DeleteRowDelegate != null && helper.m_DeleteRowDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1712,20 +1711,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_BeginDragDelegate != null && helper.m_BeginDragDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1790,20 +1789,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_DrawItemDelegate != null && helper.m_DrawItemDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }
@@ -1868,20 +1867,20 @@ namespace taldafen
       
       try
       {
-        int tmp_Index;
-        int tmp_Int;
+        int index;
+        int count;
         System.Threading.Monitor.Enter(this, ref lockTaken);
         if (this.m_aEventSinkHelpers != null)
         {
-          tmp_Int = m_aEventSinkHelpers.Count;
-          for (tmp_Index = 0; tmp_Index < tmp_Int; tmp_Index++)
+          count = m_aEventSinkHelpers.Count;
+          for (index = 0; index < count; index++)
           {
-            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[tmp_Index];
+            helper = (IGridCtrlEvents_SinkHelper) this.m_aEventSinkHelpers[index];
             if (helper.m_ItemDblClickDelegate != null && helper.m_ItemDblClickDelegate.Equals(value))
             {
-              this.m_aEventSinkHelpers.RemoveAt(tmp_Index);
+              this.m_aEventSinkHelpers.RemoveAt(index);
               this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-              if (tmp_Int > 1)
+              if (count > 1)
               {
                 return;
               }

@@ -179,7 +179,7 @@ namespace taldafen
 									// count was taken before RemoveAt, so a count of 1 means the
 									// last sink is gone. The connection point is then released and
 									// the list dropped, so the next add runs Init again.
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -188,10 +188,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
@@ -253,7 +250,7 @@ namespace taldafen
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -262,10 +259,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
@@ -327,7 +321,7 @@ namespace taldafen
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -336,10 +330,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
@@ -401,7 +392,7 @@ namespace taldafen
 								{
 									m_aEventSinkHelpers.RemoveAt(index);
 									m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-									if (checked(count > 1))
+									if (count > 1)
 									{
 										break;
 									}
@@ -410,10 +401,7 @@ namespace taldafen
 									m_aEventSinkHelpers = null;
 									break;
 								}
-								checked
-								{
-									index++;
-								}
+								index++;
 							}
 							while (index < count);
 						}
