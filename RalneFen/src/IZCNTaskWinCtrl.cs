@@ -5,11 +5,11 @@ namespace RalneFen
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 4160 combines the dual and dispatchable flags, so calls may go through the
+    /// TypeLibType combines the dual and dispatchable flags, so calls may go through the
     /// vtable or IDispatch; method order and DispIds must match the type library.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("12507514-11DD-4DDC-AFDA-3007DB025F4D")]
     public interface IZCNTaskWinCtrl
     {

@@ -17,7 +17,7 @@ namespace RalneFen
     /// method order, must match the component.
     /// </summary>
     [ComImport()]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [Guid("12507515-11DD-4DDC-AFDA-3007DB025F4D")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IZCNTaskWinCtrlEvents

@@ -11,7 +11,7 @@ namespace RalneFen
     [Guid("12507533-11DD-4DDC-AFDA-3007DB025F4D")]
     [ComSourceInterfaces("RalneFen.IZCNTaskDrainCtrlEvents\0\0")]
     [ComImport]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate))]
+    [TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
     public class ZCNTaskDrainCtrlClass : IZCNTaskDrainCtrl, ZCNTaskDrainCtrl, IZCNTaskDrainCtrlEvents_Event
     {
         
@@ -126,7 +126,7 @@ namespace RalneFen
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("12507520-11DD-4DDC-AFDA-3007DB025F4D")]
     [ComImport]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FCanCreate))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ZCNTaskGazClass : IZCNTaskGaz, ZCNTaskGaz
     {
         
@@ -187,7 +187,7 @@ namespace RalneFen
     [Guid("12507522-11DD-4DDC-AFDA-3007DB025F4D")]
     [ComSourceInterfaces("RalneFen.IZCNTaskGazCtrlEvents\0\0")]
     [ComImport]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate))]
+    [TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
     public class ZCNTaskGazCtrlClass : IZCNTaskGazCtrl, ZCNTaskGazCtrl, IZCNTaskGazCtrlEvents_Event
     {
         
@@ -244,7 +244,7 @@ namespace RalneFen
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("12507518-11DD-4DDC-AFDA-3007DB025F4D")]
     [ComImport]
-    [TypeLibType((System.Int16)(TypeLibTypeFlags.FCanCreate))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ZCNTaskHydroClass : IZCNTaskHydro, ZCNTaskHydro
     {
         

@@ -8,7 +8,7 @@ namespace RalneFen
     /// Creatable coclass with no class interface; calls go through IZCNCalc by the vtable order
     /// declared there.
     /// </summary>
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("12507536-11DD-4DDC-AFDA-3007DB025F4D")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]

@@ -9,7 +9,7 @@ namespace RalneFen
     /// signatures must match the type library exactly.
     /// </summary>
     [Guid("12507502-11DD-4DDC-AFDA-3007DB025F4D")]
-    [TypeLibType(2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class ZCNNetworkClass : IZCNNetwork, ZCNNetwork

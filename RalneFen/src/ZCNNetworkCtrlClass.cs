@@ -10,7 +10,7 @@ namespace RalneFen
     /// </summary>
     [ComImport()]
     [ComSourceInterfaces("RalneFen.IZCNNetworkCtrlEvents\0\0")]
-    [TypeLibType((((short) 2) | ((short) 32)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [Guid("12507504-11DD-4DDC-AFDA-3007DB025F4D")]
     [ClassInterface(ClassInterfaceType.None)]
     public class ZCNNetworkCtrlClass : IZCNNetworkCtrl, ZCNNetworkCtrl, IZCNNetworkCtrlEvents_Event

@@ -11,7 +11,7 @@ namespace RalneFen
     [ComImport()]
     [ComSourceInterfaces("RalneFen.IZCNOutputCtrlEvents\0\0")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((((short) 2) | ((short) 32)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [Guid("12507509-11DD-4DDC-AFDA-3007DB025F4D")]
     public class ZCNOutputCtrlClass : IZCNOutputCtrl, ZCNOutputCtrl, IZCNOutputCtrlEvents_Event
     {

@@ -9,7 +9,7 @@ namespace RalneFen
     /// </summary>
     [ComImport()]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((((short) 2) | ((short) 32)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ComSourceInterfaces("RalneFen.IZCNPiezoCtrlEvents\0\0")]
     [Guid("1250750C-11DD-4DDC-AFDA-3007DB025F4D")]
     public class ZCNPiezoCtrlClass : IZCNPiezoCtrl, ZCNPiezoCtrl, IZCNPiezoCtrlEvents_Event

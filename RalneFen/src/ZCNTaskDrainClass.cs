@@ -9,7 +9,7 @@ namespace RalneFen
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("12507530-11DD-4DDC-AFDA-3007DB025F4D")]
-    [TypeLibType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class ZCNTaskDrainClass : IZCNTaskDrain, ZCNTaskDrain
     {

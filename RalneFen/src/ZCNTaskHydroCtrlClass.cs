@@ -12,7 +12,7 @@ namespace RalneFen {
 	[
 		ComImport,
 		Guid("1250751A-11DD-4DDC-AFDA-3007DB025F4D"),
-		TypeLibType((short)TypeLibTypeFlags.FCanCreate | (short)TypeLibTypeFlags.FControl),
+		TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl),
 		ComSourceInterfaces("RalneFen.IZCNTaskHydroCtrlEvents\0\0"),
 		ClassInterface(ClassInterfaceType.None)
 	]

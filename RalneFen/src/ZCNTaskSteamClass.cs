@@ -11,7 +11,7 @@ namespace RalneFen {
 	[
 		ComImport,
 		Guid("1250751C-11DD-4DDC-AFDA-3007DB025F4D"),
-		TypeLibType((short)TypeLibTypeFlags.FCanCreate),
+		TypeLibType(TypeLibTypeFlags.FCanCreate),
 		ClassInterface(ClassInterfaceType.None)
 	]
 	public class ZCNTaskSteamClass : IZCNTaskSteam, ZCNTaskSteam 

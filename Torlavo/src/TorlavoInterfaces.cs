@@ -6,7 +6,7 @@ namespace Torlavo {
     /// <summary>Interface IControlBar</summary>
     [ComImport()]
     [Guid("12507232-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IControlBar {
         /// <summary>
         /// Window handles come back as 32-bit ints, not IntPtr, so in a 64-bit process the value
@@ -125,7 +125,7 @@ namespace Torlavo {
     [ComImport()]
     [DefaultMember("Name")]
     [Guid("12507224-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDocument {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(7)]
@@ -155,8 +155,8 @@ namespace Torlavo {
     /// <summary>Interface IDocumentEvents</summary>
     [ComImport()]
     [Guid("12507225-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable)))]
-    [InterfaceType(((short)(ComInterfaceType.InterfaceIsIDispatch)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDocumentEvents {
         /// <summary>
         /// PreserveSig on these event members means a failure is not turned into an exception by
@@ -186,7 +186,7 @@ namespace Torlavo {
     /// <summary>Interface IDocuments</summary>
     [ComImport()]
     [Guid("12507227-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IDocuments {
         /// <summary>
         /// Both arguments are VARIANTs, so Type.Missing can be passed to get the host's default
@@ -223,7 +223,7 @@ namespace Torlavo {
     [ComImport()]
     [DefaultMember("Name")]
     [Guid("12507230-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IOutputChannel {
         /// <summary>
         /// DispId 0 marks Name as the default member, which matches the DefaultMember attribute on
@@ -240,11 +240,11 @@ namespace Torlavo {
         string Title {
             [MethodImpl(MethodImplOptions.InternalCall)]
             [DispId(1)]
-            [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [return: MarshalAs(UnmanagedType.BStr)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [DispId(1)]
             [param: In()]
             [param: MarshalAs(UnmanagedType.BStr)]
@@ -266,14 +266,14 @@ namespace Torlavo {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void PutASCII([In()] [MarshalAs(UnmanagedType.LPStr)] string Text);
         /// <summary>
         /// The callback is passed by reference as a 32-bit int, so it can only hold a 32-bit
         /// pointer; a 64-bit process cannot pass a function address here without truncation.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(6)]
         void SetCallbackProc([In()] ref int lpfnCallback);
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -311,7 +311,7 @@ namespace Torlavo {
     /// <summary>Interface IPluginConnector</summary>
     [ComImport()]
     [Guid("12507229-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IPluginConnector {
         [DispId(1)]
         Torlavo Torlavo {
@@ -335,7 +335,7 @@ namespace Torlavo {
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
-        [TypeLibFunc(((short)(TypeLibFuncFlags.FHidden)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void SetEventCallback([In()] ref int lpfnCallback);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
@@ -370,7 +370,7 @@ namespace Torlavo {
     [ComImport()]
     [DefaultMember("Caption")]
     [Guid("1250722a-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IWindow {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(3)]
@@ -390,7 +390,7 @@ namespace Torlavo {
     /// <summary>Interface IWindows</summary>
     [ComImport()]
     [Guid("1250722d-0b01-11d2-b55d-444553540000")]
-    [TypeLibType(((short)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IWindows {
         /// <summary>
         /// The index is a 16-bit short, so Count can be at most 32767.
