@@ -204,17 +204,13 @@ namespace Torlavo {
                         [Optional()] 
                         [MarshalAs(UnmanagedType.Struct)] 
                         object Visible);
-        /// <summary>
-        /// The odd parameter name comes from the type library; because callers pass it by position,
-        /// renaming it changes nothing at run time.
-        /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
         bool CloseAll(
                         [In()] 
                         [Optional()] 
                         [ComAliasName("Torlavo.eSaveOption")] 
-                        eSaveOption __MIDL__IDocuments0000);
+                        eSaveOption SaveOption);
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]
         bool SaveAll();

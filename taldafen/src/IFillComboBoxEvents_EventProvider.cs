@@ -254,12 +254,12 @@ namespace taldafen
 
         #region Constructor
         /// <summary>
-        /// pUnken must implement IConnectionPointContainer, otherwise the cast throws here rather
+        /// pUnk must implement IConnectionPointContainer, otherwise the cast throws here rather
         /// than on the first add.
         /// </summary>
-        public IFillComboBoxEvents_EventProvider(System.Object pUnken)
+        public IFillComboBoxEvents_EventProvider(System.Object pUnk)
         {
-            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnken);
+            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnk);
         }
         #endregion
     }

@@ -389,12 +389,12 @@ namespace taldafen
 
         #region Constructor
         /// <summary>
-        /// The cast requires pUnken to implement IConnectionPointContainer and throws here
+        /// The cast requires pUnk to implement IConnectionPointContainer and throws here
         /// otherwise. Only a weak reference is kept.
         /// </summary>
-        public IFlatTabCtrlEvents_EventProvider(System.Object pUnken)
+        public IFlatTabCtrlEvents_EventProvider(System.Object pUnk)
         {
-            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnken);
+            m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)pUnk);
         }
         #endregion
     }
