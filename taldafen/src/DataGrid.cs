@@ -32,9 +32,7 @@ namespace taldafen
             if ((this.m_ClickDelegate != null))
             {
                 this.m_ClickDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -46,9 +44,7 @@ namespace taldafen
             if ((this.m_KeyDownDelegate != null))
             {
                 this.m_KeyDownDelegate(ref keyCode, shift);
-                return;
             }
-            return;
         }
 
         public void KeyUp(ref short keyCode, short shift)
@@ -56,9 +52,7 @@ namespace taldafen
             if ((this.m_KeyUpDelegate != null))
             {
                 this.m_KeyUpDelegate(ref keyCode, shift);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -70,9 +64,7 @@ namespace taldafen
             if ((this.m_KeyPressDelegate != null))
             {
                 this.m_KeyPressDelegate(ref keyAscii);
-                return;
             }
-            return;
         }
 
         public void DblClick()
@@ -80,9 +72,7 @@ namespace taldafen
             if ((this.m_DblClickDelegate != null))
             {
                 this.m_DblClickDelegate();
-                return;
             }
-            return;
         }
 
         public void RecordChange()
@@ -90,9 +80,7 @@ namespace taldafen
             if ((this.m_RecordChangeDelegate != null))
             {
                 this.m_RecordChangeDelegate();
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -103,9 +91,7 @@ namespace taldafen
             if ((this.m_FieldDblClickDelegate != null))
             {
                 this.m_FieldDblClickDelegate(field);
-                return;
             }
-            return;
         }
 
         /// <summary>
@@ -122,7 +108,6 @@ namespace taldafen
             this.m_DblClickDelegate = null;
             this.m_RecordChangeDelegate = null;
             this.m_FieldDblClickDelegate = null;
-            return;
         }
     }
 
@@ -173,7 +158,6 @@ namespace taldafen
             // null or both are set.
             this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
 
         /// <summary>
@@ -703,7 +687,6 @@ namespace taldafen
         public IDataGridEvents_EventProvider(object connectionPointContainer)
         {
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer), false);
-            return;
         }
 
         /// <summary>
@@ -739,7 +722,6 @@ namespace taldafen
         {
             this.GetType().GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
-            return;
         }
     }
 
