@@ -70,9 +70,9 @@ namespace RalneFen {
         /// <summary>
         /// The control calls this method. A null delegate makes the call do nothing.
         /// </summary>
-        public void LineDblClick(string LineId) {
+        public void LineDblClick(string Text) {
             if ((this.m_LineDblClickDelegate != null)) {
-                this.m_LineDblClickDelegate(LineId);
+                this.m_LineDblClickDelegate(Text);
             }
         }
         
@@ -208,9 +208,9 @@ namespace RalneFen {
         /// The control calls this with the selected object's id. A null delegate makes the call do
         /// nothing.
         /// </summary>
-        public void ObjectSelect(int ObjectId) {
+        public void ObjectSelect(int nKey) {
             if ((this.m_ObjectSelectDelegate != null)) {
-                this.m_ObjectSelectDelegate(ObjectId);
+                this.m_ObjectSelectDelegate(nKey);
             }
         }
         
@@ -323,21 +323,21 @@ namespace RalneFen {
         }
         
         /// <summary>
-        /// Answer is passed by reference. A handler can change it, and the control reads the
-        /// changed value back. With no handler, Answer is returned unchanged.
+        /// fContinue is passed by reference. A handler can change it, and the control reads the
+        /// changed value back. With no handler, fContinue is returned unchanged.
         /// </summary>
-        public void StartButton(short TaskId, ref bool Answer) {
+        public void StartButton(short nTask, ref bool fContinue) {
             if ((this.m_StartButtonDelegate != null)) {
-                this.m_StartButtonDelegate(TaskId, ref Answer);
+                this.m_StartButtonDelegate(nTask, ref fContinue);
             }
         }
         
         /// <summary>
-        /// Passes the task id and the control's error code through unchanged.
+        /// Passes the task number and the control's status through unchanged.
         /// </summary>
-        public void CalcFinished(short TaskId, int errorCode) {
+        public void CalcFinished(short nTask, int fStat) {
             if ((this.m_CalcFinishedDelegate != null)) {
-                this.m_CalcFinishedDelegate(TaskId, errorCode);
+                this.m_CalcFinishedDelegate(nTask, fStat);
             }
         }
         
@@ -542,11 +542,11 @@ namespace RalneFen {
         public int m_dwCookie;
         
         /// <summary>
-        /// The stopType flag from the control is passed on unchanged.
+        /// The bCanceled flag from the control is passed on unchanged.
         /// </summary>
-        public void OnCalcFinish(bool stopType) {
+        public void OnCalcFinish(bool bCanceled) {
             if ((this.m_OnCalcFinishDelegate != null)) {
-                this.m_OnCalcFinishDelegate(stopType);
+                this.m_OnCalcFinishDelegate(bCanceled);
             }
         }
         
@@ -643,9 +643,9 @@ namespace RalneFen {
         
         public int m_dwCookie;
         
-        public void OnCalcFinish(bool stopType) {
+        public void OnCalcFinish(bool bCanceled) {
             if ((this.m_OnCalcFinishDelegate != null)) {
-                this.m_OnCalcFinishDelegate(stopType);
+                this.m_OnCalcFinishDelegate(bCanceled);
             }
         }
         

@@ -17,13 +17,13 @@ namespace RalneFen
 		public int m_dwCookie;
 		public IZCNTaskDrainCtrlEvents_OnCalcFinishEventHandler m_OnCalcFinishDelegate;
 		/// <summary>
-		/// Called by the COM server when a calculation ends; result is forwarded unchanged. A
+		/// Called by the COM server when a calculation ends; bCanceled is forwarded unchanged. A
 		/// helper whose delegate is null ignores the call.
 		/// </summary>
-		public void OnCalcFinish(bool result)
+		public void OnCalcFinish(bool bCanceled)
 		{
 			if ((m_OnCalcFinishDelegate != null))
-				m_OnCalcFinishDelegate(result);
+				m_OnCalcFinishDelegate(bCanceled);
 		}
 
 		/// <summary>
@@ -161,10 +161,10 @@ namespace RalneFen
 	{
 		public int m_dwCookie;
 		public IZCNTaskGazCtrlEvents_OnCalcFinishEventHandler m_OnCalcFinishDelegate;
-		public void OnCalcFinish(bool result)
+		public void OnCalcFinish(bool bCanceled)
 		{
 			if ((m_OnCalcFinishDelegate != null))
-				m_OnCalcFinishDelegate(result);
+				m_OnCalcFinishDelegate(bCanceled);
 		}
 
 		internal IZCNTaskGazCtrlEvents_SinkHelper()
@@ -272,10 +272,10 @@ namespace RalneFen
 	{
 		public int m_dwCookie;
 		public IZCNTaskSteamCtrlEvents_OnCalcFinishEventHandler m_OnCalcFinishDelegate;
-		public void OnCalcFinish(bool result)
+		public void OnCalcFinish(bool bCanceled)
 		{
 			if ((m_OnCalcFinishDelegate != null))
-				m_OnCalcFinishDelegate(result);
+				m_OnCalcFinishDelegate(bCanceled);
 		}
 
 		internal IZCNTaskSteamCtrlEvents_SinkHelper()
